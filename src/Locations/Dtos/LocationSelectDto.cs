@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Volo.Abp.Application.Dtos;
 
 namespace Sylavex.WaterSupervision.Locations.Dtos
@@ -27,8 +28,8 @@ namespace Sylavex.WaterSupervision.Locations.Dtos
         {
             get
             {
-                // The number format depends on the current culture.
-                return "["+ Lng.ToString() + "," + Lat.ToString()+"]";
+                // The invariant culture keeps the decimal point whatever the server's culture.
+                return "["+ Lng.ToString(CultureInfo.InvariantCulture) + "," + Lat.ToString(CultureInfo.InvariantCulture)+"]";
             }
         }
         public virtual string LocationDescription { get; set; }

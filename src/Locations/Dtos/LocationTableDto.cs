@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Volo.Abp.Application.Dtos;
 
 namespace Sylavex.WaterSupervision.Locations.Dtos
@@ -25,7 +26,7 @@ namespace Sylavex.WaterSupervision.Locations.Dtos
         {
             get
             {
-                return "["+ Lng.ToString() + "," + Lat.ToString()+"]";
+                return "["+ Lng.ToString(CultureInfo.InvariantCulture) + "," + Lat.ToString(CultureInfo.InvariantCulture)+"]";
             }
         }
         public virtual string WaterManagementInformationShort { get; set; }
