@@ -1,4 +1,3 @@
-using System.Globalization;
 using Sylavex.WaterSupervision.Locations.Dtos;
 using Xunit;
 
@@ -9,17 +8,8 @@ public class LngLatTests
     [Fact]
     public void LngLat_puts_longitude_first_on_every_location_shape()
     {
-        var previous = CultureInfo.CurrentCulture;
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-        try
-        {
-            Assert.Equal("[113.26,23.13]", new LocationDto { Lng = 113.26, Lat = 23.13 }.LngLat);
-            Assert.Equal("[113.26,23.13]", new LocationTableDto { Lng = 113.26, Lat = 23.13 }.LngLat);
-            Assert.Equal("[113.26,23.13]", new LocationSelectDto { Lng = 113.26, Lat = 23.13 }.LngLat);
-        }
-        finally
-        {
-            CultureInfo.CurrentCulture = previous;
-        }
+        Assert.Equal("[113.26,23.13]", new LocationDto { Lng = 113.26, Lat = 23.13 }.LngLat);
+        Assert.Equal("[113.26,23.13]", new LocationTableDto { Lng = 113.26, Lat = 23.13 }.LngLat);
+        Assert.Equal("[113.26,23.13]", new LocationSelectDto { Lng = 113.26, Lat = 23.13 }.LngLat);
     }
 }
